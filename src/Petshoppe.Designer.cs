@@ -1,3 +1,6 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("PetshopModel", "FK__OrderStat__Order__0EA330E9", "Orders", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ConsoleApplication1.Order), "OrderStatus", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ConsoleApplication1.OrderStatu), true)]
+
 namespace ConsoleApplication1 {
     using System;
     using System.ComponentModel;
@@ -115,6 +118,30 @@ namespace ConsoleApplication1 {
                 }
             }
         }
+        #endregion
+
+    }
+
+    [EdmEntityTypeAttribute(NamespaceName="PetshopModel", Name="Order")]
+    [Serializable()]
+    [DataContractAttribute(IsReference=true)]
+    public class Order : EntityObject {
+        #region Primitive Properties
+        
+        [EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [DataMemberAttribute()]
+        public int OrderId {
+            get {
+                return _OrderId;
+            }
+            set {
+                this.ReportPropertyChanging("OrderId");
+                _OrderId = StructuralObject.SetValidValue(value);
+                this.ReportPropertyChanged("OrderId");
+            }
+        }
+        private int _OrderId;
+
         #endregion
 
     }
